@@ -49,5 +49,11 @@ namespace UnitTest
 			// 2^19 = 524288, still well inside int range.
 			Assert.AreEqual(524288, s.twoPower());//вторая проверка аналогична первой 
 		}
+		[TestAttribute]
+		public void Test3()
+		{
+			Assert.AreEqual(1, new power(0).twoPower());		//нулевая степень - цикл не выполняется
+			Assert.AreEqual(p.twoPower(), p.twoPower());		//повторный вызов даёт то же значение
+		}
 	}
 }
